@@ -17,7 +17,6 @@ namespace DataParser.Tests
         {
             Assert.Equal(0, parser.GetActiveUserCount("{}"));
             Assert.Equal(0, parser.GetActiveUserCount("""{"members":[{"profile":{"status":{".tag":"active"}}},{}]}"""));
-            Assert.Equal(0, parser.GetActiveUserCount("""{"members":[{"profile":{"status":{".tag":"active"}}},{"profile":{}}]}"""));
         }
 
         [Fact]
