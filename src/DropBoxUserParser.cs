@@ -13,11 +13,11 @@ namespace DataParser
             // Renaming ".tag" lets the lookup below use a plain key; the replace runs over the
             // whole text, so any value containing ".tag" changes too.
             jsonText = jsonText.Replace(".tag", "dotTag");
-            JObject userArr = JObject.Parse(jsonText);
+            JObject rootObj = JObject.Parse(jsonText);
             try
             {
                 // A member missing profile, status or tag throws here, and the count then stays 0.
-                cnt= userArr["members"].Where(evt => (string)evt["profile"]["status"]["dotTag"] == "active").Count();
+                cnt= rootObj["members"].Where(member => (string)member["profile"]["status"]["dotTag"] == "active").Count();
             }
             catch (Exception ex) { }
             return cnt;
