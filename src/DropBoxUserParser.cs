@@ -19,7 +19,7 @@ namespace DataParser
                 // A member missing profile, status or tag throws here, and the count then stays 0.
                 cnt= rootObj["members"].Where(member => (string)member["profile"]["status"]["dotTag"] == "active").Count();
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
             return cnt;
         }
         public string GetNodeInformation(string jsonStr)
